@@ -1,0 +1,7 @@
+namespace DeepCloneWithAutoMapper.Models
+{
+    public class WebCategory
+    {
+        public int WebCategoryId { get; set; }
+    }
+}
