@@ -7,6 +7,12 @@ namespace DeepCloneWithAutoMapper.Repositories
 
     public class ProductRepository
     {
+        static ProductRepository()
+        {
+            Mapper.Initialize(cfg =>
+            cfg.CreateMap<Product, Product>());
+        }
+
         public IEnumerable<Product> GetProductForAllLanguage()
         {
             var testProduct = new TestProduct();
@@ -29,8 +35,6 @@ namespace DeepCloneWithAutoMapper.Repositories
 
             foreach (var product in otherLProducts)
             {
-                Mapper.Initialize(cfg =>
-                cfg.CreateMap<Product, Product>());
                 Product newProduct = new Product();
                 newProduct = Mapper.Map<Product, Product>(defaultLanguageProduct, newProduct);
 
