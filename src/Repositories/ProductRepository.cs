@@ -29,11 +29,11 @@ namespace DeepCloneWithAutoMapper.Repositories
 
             var resultproducts = new List<Product>();
             var defaultLanguageProduct = products.FirstOrDefault(p => p.Language == "en-GB");
-            var otherLProducts = products.Where(s => s.Language != "en-GB");
+            var otherLanguageProducts = products.Where(s => s.Language != "en-GB");
 
             resultproducts.Add(defaultLanguageProduct); // Always put the prefered region product in the list
 
-            foreach (var product in otherLProducts)
+            foreach (var product in otherLanguageProducts)
             {
                 Product newProduct = new Product();
                 newProduct = Mapper.Map<Product, Product>(defaultLanguageProduct, newProduct);
